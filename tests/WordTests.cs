@@ -9,13 +9,14 @@ namespace Test
     public class WordTests : IDisposable
     {
         private readonly string file = Path.GetTempFileName();
+        private readonly _Application word = (_Application)Interaction.CreateObject("Word.Application");
 
         public void Dispose()
         {
             File.Delete(file);
         }
 
-        private _Document Open(_Application word)
+        private _Document Open()
         {
             object fileName = file;
             return word.Documents.Open(ref fileName);
@@ -25,16 +26,14 @@ namespace Test
         public void OpenReadsTheWholeText()
         {
             File.WriteAllText(file, "first line\nsecond line\n");
-            var word = (_Application)Interaction.CreateObject("Word.Application");
-            Assert.Equal("first line\nsecond line\n", Open(word).Content.Text);
+            Assert.Equal("first line\nsecond line\n", Open().Content.Text);
         }
 
         [Fact]
         public void SaveWritesTheNewText()
         {
             File.WriteAllText(file, "old");
-            var word = (_Application)Interaction.CreateObject("Word.Application");
-            _Document document = Open(word);
+            _Document document = Open();
             document.Content.Text = "new";
             document.Save();
             Assert.Equal("new", File.ReadAllText(file));
@@ -44,13 +43,12 @@ namespace Test
         public void CloseKeepsEditsOnlyWhenAskedAndQuitClosesWhatIsOpen()
         {
             File.WriteAllText(file, "old");
-            var word = (_Application)Interaction.CreateObject("Word.Application");
-            _Document document = Open(word);
+            _Document document = Open();
             document.Content.Text = "dropped";
             document.Close();
             Assert.Equal("old", File.ReadAllText(file));
 
-            Open(word).Content.Text = "kept";
+            Open().Content.Text = "kept";
             word.Quit(true);
             Assert.Equal("kept", File.ReadAllText(file));
             Assert.Empty(word.Documents);
